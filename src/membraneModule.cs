@@ -9,6 +9,11 @@ public class membraneModule : EverestModule
 {
     public static membraneModule Instance { get; private set; }
 
+    public membraneModule()
+    {
+        Instance = this;
+    }
+
     /// <summary>
     /// The loader creates settings, session and save data from these types, and the static
     /// accessors cast them back.

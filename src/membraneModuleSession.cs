@@ -1,0 +1,5 @@
+namespace Celeste.Mod.membrane;
+
+public class membraneModuleSession : EverestModuleSession
+{
+}
