@@ -12,7 +12,7 @@ namespace Celeste
     public class EntityData { }
     public class Player { }
 
-    public class Trigger : Monocle.Entity
+    public class Trigger
     {
         public Trigger(EntityData data, Vector2 offset) { }
         public virtual void OnEnter(Player player) { }
